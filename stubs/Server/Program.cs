@@ -1,5 +1,5 @@
 // Stand-in for the server that src/Program.cs starts: it serves /gui-wsock on 127.0.0.1:80 and
-// sends each message back to its sender, until it is killed.
+// prints each message and sends it back to its sender, until it is killed.
 using System.Threading;
 using WebSocketSharp;
 using WebSocketSharp.Server;
@@ -10,6 +10,7 @@ namespace Server
     {
         protected override void OnMessage(MessageEventArgs e)
         {
+            System.Console.WriteLine(e.Data);
             Send(e.Data);
         }
     }
